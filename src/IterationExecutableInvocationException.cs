@@ -15,7 +15,7 @@ namespace Agilent.B1500.Test.Bench.ServiceInterface
     {
         string    executable;
 
-        public IterationExecutableInvocationException(string executable, System.SystemException exception) : base(exception)
+        public IterationExecutableInvocationException(string executable, SystemException exception) : base(exception)
         {
             // Null is stored as empty, so Executable, serialization and the message argument never
             // see null.
